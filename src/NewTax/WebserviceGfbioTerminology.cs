@@ -65,7 +65,7 @@ namespace DiversityWorkbench
         /// <returns>Base URI</returns>
         public virtual string UriXmlRecord()
         {
-            return "http://purl.obolibrary.org/obo/";
+            return Properties.Settings.Default.UriXmlRecord;
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace DiversityWorkbench
         /// <returns></returns>
         public virtual string UriXmlList()
         {
-            return "https://terminologies.gfbio.org/api/terminologies/search?query=";
+            return Properties.Settings.Default.UriXmlList;
         }
 
         public virtual string UriXmlSuffix()
@@ -140,6 +140,7 @@ namespace DiversityWorkbench
         public virtual void AddAndBuildUnitTree(int ID, TreeView TreeView, ListBox ListBox, DataTable DtQuery)
         {
             string URI = this.UriXmlRecord() + ID.ToString();
+            BuildUnitTree(URI, TreeView);
 
             if (DtQuery.Columns.Count > 0)
             {
@@ -164,8 +165,6 @@ namespace DiversityWorkbench
                     i++;
                 }
             }
-
-            BuildUnitTree(URI, TreeView);
         }
 
         /// <summary>
@@ -198,6 +197,7 @@ namespace DiversityWorkbench
                         System.Collections.Generic.Dictionary<string, object> JsonValues = (System.Collections.Generic.Dictionary<string, object>)AllResults[i];
 
                         TreeNode RootNode = new TreeNode(JsonValues["label"].ToString());
+                        this._CurrentTerm = RootNode.Text;
                         TreeView.Nodes.Add(RootNode);
                         if (JsonValues.ContainsKey("kingdom"))
                         {
@@ -473,7 +473,7 @@ namespace DiversityWorkbench
                 {
                     System.Collections.Generic.Dictionary<string, object> JsonValues = (System.Collections.Generic.Dictionary<string, object>)AllResults[i];
 
-                    Webservice.UriCurrentHtmlRecord = URI.Substring(URI.IndexOf("http://www.eu-nomen.eu"));
+                    Webservice.UriCurrentHtmlRecord = URI;
                     this._UnitValues.Add("_URL", "http://dev-gfbio.bgbm.org/api/terminologies/GfbioTerminology/term?uri=" + JsonValues["uri"].ToString());
                     this._UnitValues.Add("_DisplayText", JsonValues["label"].ToString());
                     this._UnitValues.Add("Taxon", JsonValues["label"].ToString());
@@ -790,6 +790,7 @@ namespace DiversityWorkbench
         {
             try
             {
+                dtQuery.Clear();
                 dtQuery.Columns.Clear();
                 if (dtQuery.Columns.Count == 0)
                 {
@@ -828,6 +829,7 @@ namespace DiversityWorkbench
                 object[] AllResults = this.ReadJson(URI);
                 foreach (Dictionary<string, object> JsonValues in AllResults)
                 {
+                    if (dtQuery.Rows.Count >= MaxRecords) break;
                     DataRow R = dtQuery.NewRow();
                     if (JsonValues.ContainsKey("uri"))
                     {
@@ -905,7 +907,7 @@ namespace DiversityWorkbench
     public class TermList
     {
         [DataMemberAttribute(Name = "results")]
-        public Taxon[] Taxa { get; set; }
+        public Term[] Taxa { get; set; }
     }
 
     [DataContract]
