@@ -51,7 +51,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaIDAsync(getAphiaIDRequest request) {
-            return base.Channel.getAphiaIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaIDResponse> getAphiaIDAsync(string scientificname, bool marine_only) {
@@ -79,7 +79,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaRecordsResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaRecordsAsync(getAphiaRecordsRequest request) {
-            return base.Channel.getAphiaRecordsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaRecords(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaRecordsResponse> getAphiaRecordsAsync(string scientificname, bool like, bool fuzzy, bool marine_only, int offset) {
@@ -106,7 +106,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaNameByIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaNameByIDAsync(getAphiaNameByIDRequest request) {
-            return base.Channel.getAphiaNameByIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaNameByID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaNameByIDResponse> getAphiaNameByIDAsync(int AphiaID) {
@@ -129,7 +129,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaRecordByIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaRecordByIDAsync(getAphiaRecordByIDRequest request) {
-            return base.Channel.getAphiaRecordByIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaRecordByID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaRecordByIDResponse> getAphiaRecordByIDAsync(int AphiaID) {
@@ -152,7 +152,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaRecordsByIDsResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaRecordsByIDsAsync(getAphiaRecordsByIDsRequest request) {
-            return base.Channel.getAphiaRecordsByIDsAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaRecordsByIDs(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaRecordsByIDsResponse> getAphiaRecordsByIDsAsync(int[] aphiaids) {
@@ -176,7 +176,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaRecordByExtIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaRecordByExtIDAsync(getAphiaRecordByExtIDRequest request) {
-            return base.Channel.getAphiaRecordByExtIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaRecordByExtID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaRecordByExtIDResponse> getAphiaRecordByExtIDAsync(string id, string type) {
@@ -201,7 +201,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getExtIDbyAphiaIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getExtIDbyAphiaIDAsync(getExtIDbyAphiaIDRequest request) {
-            return base.Channel.getExtIDbyAphiaIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getExtIDbyAphiaID(request));
         }
         
         public System.Threading.Tasks.Task<getExtIDbyAphiaIDResponse> getExtIDbyAphiaIDAsync(int AphiaID, string type) {
@@ -228,7 +228,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaRecordsByNamesResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaRecordsByNamesAsync(getAphiaRecordsByNamesRequest request) {
-            return base.Channel.getAphiaRecordsByNamesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaRecordsByNames(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaRecordsByNamesResponse> getAphiaRecordsByNamesAsync(string[] scientificnames, bool like, bool fuzzy, bool marine_only) {
@@ -256,7 +256,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaRecordsByVernacularResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaRecordsByVernacularAsync(getAphiaRecordsByVernacularRequest request) {
-            return base.Channel.getAphiaRecordsByVernacularAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaRecordsByVernacular(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaRecordsByVernacularResponse> getAphiaRecordsByVernacularAsync(string vernacular, bool like, int offset) {
@@ -284,7 +284,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaRecordsByDateResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaRecordsByDateAsync(getAphiaRecordsByDateRequest request) {
-            return base.Channel.getAphiaRecordsByDateAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaRecordsByDate(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaRecordsByDateResponse> getAphiaRecordsByDateAsync(string startdate, string enddate, bool marine_only, int offset) {
@@ -310,7 +310,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaClassificationByIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaClassificationByIDAsync(getAphiaClassificationByIDRequest request) {
-            return base.Channel.getAphiaClassificationByIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaClassificationByID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaClassificationByIDResponse> getAphiaClassificationByIDAsync(int AphiaID) {
@@ -333,7 +333,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getSourcesByAphiaIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getSourcesByAphiaIDAsync(getSourcesByAphiaIDRequest request) {
-            return base.Channel.getSourcesByAphiaIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getSourcesByAphiaID(request));
         }
         
         public System.Threading.Tasks.Task<getSourcesByAphiaIDResponse> getSourcesByAphiaIDAsync(int AphiaID) {
@@ -357,7 +357,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaSynonymsByIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaSynonymsByIDAsync(getAphiaSynonymsByIDRequest request) {
-            return base.Channel.getAphiaSynonymsByIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaSynonymsByID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaSynonymsByIDResponse> getAphiaSynonymsByIDAsync(int AphiaID, int offset) {
@@ -381,7 +381,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaVernacularsByIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaVernacularsByIDAsync(getAphiaVernacularsByIDRequest request) {
-            return base.Channel.getAphiaVernacularsByIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaVernacularsByID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaVernacularsByIDResponse> getAphiaVernacularsByIDAsync(int AphiaID) {
@@ -406,7 +406,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaChildrenByIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaChildrenByIDAsync(getAphiaChildrenByIDRequest request) {
-            return base.Channel.getAphiaChildrenByIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaChildrenByID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaChildrenByIDResponse> getAphiaChildrenByIDAsync(int AphiaID, int offset, bool marine_only) {
@@ -432,7 +432,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<matchAphiaRecordsByNamesResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.matchAphiaRecordsByNamesAsync(matchAphiaRecordsByNamesRequest request) {
-            return base.Channel.matchAphiaRecordsByNamesAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.matchAphiaRecordsByNames(request));
         }
         
         public System.Threading.Tasks.Task<matchAphiaRecordsByNamesResponse> matchAphiaRecordsByNamesAsync(string[] scientificnames, bool marine_only) {
@@ -456,7 +456,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaDistributionsByIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaDistributionsByIDAsync(getAphiaDistributionsByIDRequest request) {
-            return base.Channel.getAphiaDistributionsByIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaDistributionsByID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaDistributionsByIDResponse> getAphiaDistributionsByIDAsync(int AphiaID) {
@@ -480,7 +480,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaTaxonRanksByIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaTaxonRanksByIDAsync(getAphiaTaxonRanksByIDRequest request) {
-            return base.Channel.getAphiaTaxonRanksByIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaTaxonRanksByID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaTaxonRanksByIDResponse> getAphiaTaxonRanksByIDAsync(int taxonRankID, int AphiaID) {
@@ -505,7 +505,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaTaxonRanksByNameResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaTaxonRanksByNameAsync(getAphiaTaxonRanksByNameRequest request) {
-            return base.Channel.getAphiaTaxonRanksByNameAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaTaxonRanksByName(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaTaxonRanksByNameResponse> getAphiaTaxonRanksByNameAsync(string taxonRank, int AphiaID) {
@@ -531,7 +531,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaRecordsByTaxonRankIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaRecordsByTaxonRankIDAsync(getAphiaRecordsByTaxonRankIDRequest request) {
-            return base.Channel.getAphiaRecordsByTaxonRankIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaRecordsByTaxonRankID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaRecordsByTaxonRankIDResponse> getAphiaRecordsByTaxonRankIDAsync(int taxonRankID, int belongsTo, int offset) {
@@ -557,7 +557,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaAttributeKeysByIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaAttributeKeysByIDAsync(getAphiaAttributeKeysByIDRequest request) {
-            return base.Channel.getAphiaAttributeKeysByIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaAttributeKeysByID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaAttributeKeysByIDResponse> getAphiaAttributeKeysByIDAsync(int id, bool include_children) {
@@ -581,7 +581,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaAttributeValuesByCategoryIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaAttributeValuesByCategoryIDAsync(getAphiaAttributeValuesByCategoryIDRequest request) {
-            return base.Channel.getAphiaAttributeValuesByCategoryIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaAttributeValuesByCategoryID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaAttributeValuesByCategoryIDResponse> getAphiaAttributeValuesByCategoryIDAsync(int id) {
@@ -605,7 +605,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaIDsByAttributeKeyIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaIDsByAttributeKeyIDAsync(getAphiaIDsByAttributeKeyIDRequest request) {
-            return base.Channel.getAphiaIDsByAttributeKeyIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaIDsByAttributeKeyID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaIDsByAttributeKeyIDResponse> getAphiaIDsByAttributeKeyIDAsync(int id, int offset) {
@@ -630,7 +630,7 @@ namespace DiversityWorkbench.WoRMS
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<getAphiaAttributesByAphiaIDResponse> DiversityWorkbench.WoRMS.AphiaNameServicePortType.getAphiaAttributesByAphiaIDAsync(getAphiaAttributesByAphiaIDRequest request) {
-            return base.Channel.getAphiaAttributesByAphiaIDAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.getAphiaAttributesByAphiaID(request));
         }
         
         public System.Threading.Tasks.Task<getAphiaAttributesByAphiaIDResponse> getAphiaAttributesByAphiaIDAsync(int id, bool include_inherited) {
