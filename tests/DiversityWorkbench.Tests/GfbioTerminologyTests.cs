@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using Stubs;
 using Xunit;
@@ -19,13 +17,7 @@ namespace DiversityWorkbench.Tests
 
         public GfbioTerminologyTests()
         {
-            TcpListener T = new TcpListener(IPAddress.Loopback, 0);
-            T.Start();
-            string Prefix = "http://127.0.0.1:" + ((IPEndPoint)T.LocalEndpoint).Port + "/";
-            T.Stop();
-            GfbioTerminologyStandIn.Start(Prefix);
-            Properties.Settings.Default.UriXmlList = Prefix + "api/terminologies/search?query=";
-            Properties.Settings.Default.UriXmlRecord = this.Record = Prefix + "term/";
+            this.Record = StandIns.StartGfbio();
         }
 
         public void Dispose()

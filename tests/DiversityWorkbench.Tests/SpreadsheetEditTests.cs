@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using DiversityWorkbench.Spreadsheet;
 using Stubs;
@@ -13,7 +11,6 @@ namespace DiversityWorkbench.Tests
     /// <summary>
     /// Edit, save, add, remove, bulk edit and the clipboard of the spreadsheet, the table Unit joined to Specimen
     /// </summary>
-    [Collection("Spreadsheet")]
     public class SpreadsheetEditTests
     {
         static FormSpreadsheet OpenWithUnit(string Database, Action<Sheet> Host = null)
@@ -209,13 +206,7 @@ namespace DiversityWorkbench.Tests
         [Fact]
         public void OverwriteWithLinkedValueSetsItsUri()
         {
-            TcpListener T = new TcpListener(IPAddress.Loopback, 0);
-            T.Start();
-            string Prefix = "http://127.0.0.1:" + ((IPEndPoint)T.LocalEndpoint).Port + "/";
-            T.Stop();
-            GfbioTerminologyStandIn.Start(Prefix);
-            Properties.Settings.Default.UriXmlList = Prefix + "api/terminologies/search?query=";
-            Properties.Settings.Default.UriXmlRecord = Prefix + "term/";
+            string Record = StandIns.StartGfbio();
             try
             {
                 using (FormSpreadsheet F = SpreadsheetTest.Open("dw_sheet_linked", S => S.SetLinkedColumn("Specimen", "Taxon", new WebserviceGfbioTerminology(), "TaxonURI")))
@@ -230,7 +221,7 @@ namespace DiversityWorkbench.Tests
                     Ui.Call(F, "comboBoxReplaceWith_SelectionChangeCommitted");
                     SpreadsheetTest.Click(F, "buttonEdit");
                     SpreadsheetTest.Click(F, "buttonSaveData");
-                    Assert.Equal(2L, SpreadsheetTest.Scalar(F, "SELECT COUNT(*) FROM \"Specimen\" WHERE \"Taxon\" = 'Abies alba' AND \"TaxonURI\" = '" + Prefix + "term/2'"));
+                    Assert.Equal(2L, SpreadsheetTest.Scalar(F, "SELECT COUNT(*) FROM \"Specimen\" WHERE \"Taxon\" = 'Abies alba' AND \"TaxonURI\" = '" + Record + "2'"));
 
                     Mark(F, "T0.Taxon", 2);
                     With.Text = "Abies unknown";

@@ -13,7 +13,6 @@ namespace DiversityWorkbench.Tests
     /// <summary>
     /// Tables, settings, linked columns and the map of the spreadsheet
     /// </summary>
-    [Collection("Spreadsheet")]
     public class SpreadsheetLayoutTests
     {
         static string[] Markers(FormSpreadsheet F)

@@ -151,17 +151,8 @@ namespace DiversityWorkbench.Tests
     }
 
     /// <summary>
-    /// The spreadsheet tests share the settings folder and the GFBio stand-in: they run alone
-    /// </summary>
-    [CollectionDefinition("Spreadsheet", DisableParallelization = true)]
-    public class SpreadsheetCollection
-    {
-    }
-
-    /// <summary>
     /// Connect, query, page, filter, project, row helpers and the main form of the spreadsheet
     /// </summary>
-    [Collection("Spreadsheet")]
     public class SpreadsheetQueryTests
     {
         [Fact]

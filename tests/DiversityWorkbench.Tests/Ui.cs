@@ -1,6 +1,10 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
+
+// Under Mono a modal dialog disables the open forms of all tests: the tests run one after the other
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace DiversityWorkbench.Tests
 {

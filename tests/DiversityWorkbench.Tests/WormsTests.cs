@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using DiversityWorkbench.WoRMS;
@@ -19,10 +17,7 @@ namespace DiversityWorkbench.Tests
 
         public AphiaStandInFixture()
         {
-            TcpListener T = new TcpListener(IPAddress.Loopback, 0);
-            T.Start();
-            this.Url = "http://127.0.0.1:" + ((IPEndPoint)T.LocalEndpoint).Port + "/aphia";
-            T.Stop();
+            this.Url = StandIns.FreeAddress() + "aphia";
             AphiaStandIn.Start(this.Url);
         }
 
