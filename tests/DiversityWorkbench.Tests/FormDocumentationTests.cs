@@ -96,31 +96,6 @@ INSERT INTO ""EntityUsage"" VALUES ('Specimen.Updated', 'General', 'visible', 'r
             }
         }
 
-        // closes modal dialogs until disposed: by the button after the action, else without
-        static Timer OnDialog(string Button, Action<Form> Action = null)
-        {
-            Timer T = new Timer { Interval = 200 };
-            T.Tick += (S, E) =>
-            {
-                Form Dialog = Application.OpenForms.Cast<Form>().LastOrDefault(F => F.Modal);
-                Button B = Dialog == null ? null : All(Dialog).OfType<Button>().FirstOrDefault(X => X.Text == Button);
-                if (B != null)
-                {
-                    Action?.Invoke(Dialog);
-                    B.PerformClick();
-                }
-                else
-                    Dialog?.Close();
-            };
-            T.Start();
-            return T;
-        }
-
-        static IEnumerable<Control> All(Control C)
-        {
-            return C.Controls.Cast<Control>().SelectMany(X => new[] { X }.Concat(All(X)));
-        }
-
         [Fact]
         public void ListsObjectsByKindAndSchemaLeavingOutSystemObjects()
         {
@@ -216,8 +191,7 @@ INSERT INTO ""EntityUsage"" VALUES ('Specimen.Updated', 'General', 'visible', 'r
         public void MediaWikiMarkupHonoursItsOptions()
         {
             this.Select("Specimen", "Collection");
-            using (OnDialog("OK"))
-                this.Click("buttonMediaWikiColor");
+            Ui.Answer(() => this.Click("buttonMediaWikiColor"), "OK");
             Assert.Equal("#D3D3D3", this.Text("MediaWikiColor"));
             this.Get<TextBox>("textBoxMediaWikiColorTableBack").BackColor = Color.Yellow;
             this.Get<NumericUpDown>("numericUpDownMediaWikiBorder").Value = 2;
@@ -308,8 +282,7 @@ INSERT INTO ""EntityUsage"" VALUES ('Specimen.Updated', 'General', 'visible', 'r
             string[] Before = Directory.GetFiles(Pickup);
             Properties.Settings.Default.FeedbackAddress = "feedback@example.org";
             Ui.Show(this.Form);
-            using (OnDialog("Send feedback", D => All(D).OfType<TextBox>().First().Text = "The index is missing"))
-                this.Get<Button>("buttonFeedback").PerformClick();
+            Ui.Answer(() => this.Get<Button>("buttonFeedback").PerformClick(), "Send feedback:The index is missing");
             string Mail = File.ReadAllText(Assert.Single(Directory.GetFiles(Pickup).Except(Before)));
             foreach (string Part in new[] { "feedback@example.org", "Feedback: Documentation (FormDocumentation)", "The index is missing", "image/png" })
                 Assert.Contains(Part, Mail);

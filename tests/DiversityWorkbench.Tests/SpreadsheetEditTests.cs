@@ -65,7 +65,7 @@ namespace DiversityWorkbench.Tests
                 SpreadsheetTest.Type(G, "T0.Number", 0, "one");
                 SpreadsheetTest.Type(G, "T0.Name", 1, "Pinus nigra");
                 SpreadsheetTest.Type(SpreadsheetTest.Grid(F, "dataGridViewAdding"), "T0.Notes", 0, "a note longer than twenty characters");
-                string Message = SpreadsheetTest.Answer(() => SpreadsheetTest.Click(F, "buttonSaveData"));
+                string Message = Ui.Answer(() => SpreadsheetTest.Click(F, "buttonSaveData"));
                 Assert.Contains("Specimen: ", Message);
                 Assert.Contains("integer", Message);
                 Assert.Contains("character varying(20)", Message);
@@ -115,20 +115,20 @@ namespace DiversityWorkbench.Tests
             {
                 ToolStripMenuItem Remove = Ui.Get<ToolStripMenuItem>(F, "toolStripMenuItemRemove");
                 SpreadsheetTest.Cell(F, "T1.Taxon", 0);
-                Assert.Contains("Unit", SpreadsheetTest.Answer(() => Remove.PerformClick(), "No"));
+                Assert.Contains("Unit", Ui.Answer(() => Remove.PerformClick(), "No"));
                 Assert.Equal(10L, SpreadsheetTest.Scalar(F, "SELECT COUNT(*) FROM \"Unit\""));
-                SpreadsheetTest.Answer(() => Remove.PerformClick(), "Yes");
+                Ui.Answer(() => Remove.PerformClick(), "Yes");
                 Assert.Equal(0L, SpreadsheetTest.Scalar(F, "SELECT COUNT(*) FROM \"Unit\" WHERE \"SpecimenID\" = 1"));
                 Assert.Equal(120L, SpreadsheetTest.Scalar(F, "SELECT COUNT(*) FROM \"Specimen\""));
                 Assert.Equal("", SpreadsheetTest.Grid(F)["T1.Taxon", 0].Value.ToString());
 
                 SpreadsheetTest.Cell(F, "T0.Name", 20);
-                SpreadsheetTest.Answer(() => Remove.PerformClick(), "Yes");
+                Ui.Answer(() => Remove.PerformClick(), "Yes");
                 Assert.Equal(0L, SpreadsheetTest.Scalar(F, "SELECT COUNT(*) FROM \"Specimen\" WHERE \"ID\" = 21"));
                 Assert.Equal("of 119", Ui.Get<Label>(F, "labelResultMax").Text);
 
                 SpreadsheetTest.Cell(F, "T0.Name", 1);
-                Assert.Contains("\"Unit\"", SpreadsheetTest.Answer(() => Remove.PerformClick(), "Yes", "OK"));
+                Assert.Contains("\"Unit\"", Ui.Answer(() => Remove.PerformClick(), "Yes", "OK"));
                 Assert.Equal(1L, SpreadsheetTest.Scalar(F, "SELECT COUNT(*) FROM \"Specimen\" WHERE \"ID\" = 2"));
             }
         }
@@ -271,9 +271,9 @@ namespace DiversityWorkbench.Tests
             FormSpreadsheet F = SpreadsheetTest.Open("dw_sheet_closing");
             SpreadsheetTest.Click(F, "buttonStart");
             SpreadsheetTest.Type(SpreadsheetTest.Grid(F), "T0.Name", 0, "Larix decidua");
-            SpreadsheetTest.Answer(() => F.Close(), "Cancel");
+            Ui.Answer(() => F.Close(), "Cancel");
             Assert.False(F.IsDisposed);
-            SpreadsheetTest.Answer(() => F.Close(), "Yes");
+            Ui.Answer(() => F.Close(), "Yes");
             Assert.True(F.IsDisposed);
             Assert.Equal("Larix decidua", TestDatabase.Scalar(TestDatabase.Connection("dw_sheet_closing"), "SELECT \"Name\" FROM \"Specimen\" WHERE \"ID\" = 1"));
         }

@@ -77,17 +77,17 @@ namespace DiversityWorkbench.Tests
                 SpreadsheetTest.Filter(F, "T0.Name", "Abies*", 1);
                 SpreadsheetTest.Grid(F, "dataGridViewFilter").Columns["T1.Taxon"].Width = 150;
                 Ui.Get<NumericUpDown>(F, "numericUpDownMaxResults").Value = 20;
-                SpreadsheetTest.Answer(() => SpreadsheetTest.Click(F, "buttonSettingsSave"), "Save:" + File);
+                Ui.Answer(() => SpreadsheetTest.Click(F, "buttonSettingsSave"), "Save:" + File);
                 Assert.Equal("Abies sheet", Ui.Get<Label>(F, "labelSetting").Text);
                 Assert.Equal("Abies*", XElement.Load(File).Descendants("Column").First(C => (string)C.Attribute("Name") == "Name").Attribute("Filter").Value);
 
-                Assert.Contains("main table", SpreadsheetTest.Answer(() => SpreadsheetTest.Click(F, "buttonSettingsReset"), "Yes"));
+                Assert.Contains("main table", Ui.Answer(() => SpreadsheetTest.Click(F, "buttonSettingsReset"), "Yes"));
                 Assert.Equal(12, SpreadsheetTest.Grid(F).Columns.Count);
                 Assert.Equal("", SpreadsheetTest.Grid(F, "dataGridViewFilter")["T0.Name", 0].Value);
                 Assert.Equal(50, Ui.Get<NumericUpDown>(F, "numericUpDownMaxResults").Value);
                 Assert.Equal("Default", Ui.Get<Label>(F, "labelSetting").Text);
 
-                SpreadsheetTest.Answer(() => SpreadsheetTest.Click(F, "buttonSettingsLoad"), "Open:" + File);
+                Ui.Answer(() => SpreadsheetTest.Click(F, "buttonSettingsLoad"), "Open:" + File);
                 Assert.Equal("Abies sheet", Ui.Get<Label>(F, "labelSetting").Text);
                 Assert.Equal(150, SpreadsheetTest.Grid(F).Columns["T1.Taxon"].Width);
                 Assert.Equal("~ Abies*", SpreadsheetTest.Grid(F, "dataGridViewFilter")["T0.Name", 0].Value);
@@ -136,10 +136,10 @@ namespace DiversityWorkbench.Tests
             Assert.False(Fix.Enabled);
             SpreadsheetTest.Cell(F, "T0.Taxon", 0);
             Assert.True(Fix.Enabled);
-            Assert.Equal("Specimen.Taxon: no fixed source", SpreadsheetTest.Answer(() => Ui.Get<ToolStripMenuItem>(F, "showAllSettingsToolStripMenuItem").PerformClick()));
+            Assert.Equal("Specimen.Taxon: no fixed source", Ui.Answer(() => Ui.Get<ToolStripMenuItem>(F, "showAllSettingsToolStripMenuItem").PerformClick()));
             SpreadsheetTest.Choose(F, "buttonFixSource", "GfbioTerminology");
             Assert.Equal("Source: GfbioTerminology", Ui.Get<ToolTip>(F, "toolTip").GetToolTip(Fix));
-            Assert.Equal("Specimen.Taxon: GfbioTerminology", SpreadsheetTest.Answer(() => Ui.Get<ToolStripMenuItem>(F, "showAllSettingsToolStripMenuItem").PerformClick()));
+            Assert.Equal("Specimen.Taxon: GfbioTerminology", Ui.Answer(() => Ui.Get<ToolStripMenuItem>(F, "showAllSettingsToolStripMenuItem").PerformClick()));
             F.Close();
             using (F = SpreadsheetTest.Open("dw_sheet_source", Host, false))
             {
@@ -147,7 +147,7 @@ namespace DiversityWorkbench.Tests
                 SpreadsheetTest.Click(F, "buttonStart");
                 SpreadsheetTest.Cell(F, "T0.Taxon", 0);
                 SpreadsheetTest.Choose(F, "buttonFixSource", "No fixed source");
-                Assert.Equal("Specimen.Taxon: no fixed source", SpreadsheetTest.Answer(() => Ui.Get<ToolStripMenuItem>(F, "showAllSettingsToolStripMenuItem").PerformClick()));
+                Assert.Equal("Specimen.Taxon: no fixed source", Ui.Answer(() => Ui.Get<ToolStripMenuItem>(F, "showAllSettingsToolStripMenuItem").PerformClick()));
             }
         }
 

@@ -107,37 +107,6 @@ namespace DiversityWorkbench.Tests
         }
 
         /// <summary>
-        /// Does the action answering the modal dialogs it opens in turn with the buttons of these texts, for a file dialog
-        /// with the file name typed first ("Save:/tmp/x.xml"); returns the messages of the message boxes
-        /// </summary>
-        public static string Answer(Action Action, params string[] Buttons)
-        {
-            Buttons = Buttons.Length == 0 ? new[] { "OK" } : Buttons;
-            List<string> Messages = new List<string>();
-            HashSet<Form> Answered = new HashSet<Form>();
-            using (Timer T = new Timer { Interval = 50 })
-            {
-                T.Tick += (s, e) =>
-                {
-                    Form Modal = Application.OpenForms.Cast<Form>().LastOrDefault(M => M.Modal && M.Visible && !Answered.Contains(M));
-                    if (Modal == null || Messages.Count == Buttons.Length)
-                        return;
-                    Answered.Add(Modal);
-                    FieldInfo Text = Modal.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    Messages.Add(Text == null ? Modal.Text : (string)Text.GetValue(Modal));
-                    string[] Button = Buttons[Messages.Count - 1].Split(new[] { ':' }, 2);
-                    if (Button.Length > 1)
-                        Modal.Controls.OfType<ComboBox>().First(C => C.GetType() == typeof(ComboBox) && C.DropDownStyle == ComboBoxStyle.DropDown).Text = Button[1];
-                    Modal.Controls.OfType<Button>().First(B => B.Text.Replace("&", "") == Button[0]).PerformClick();
-                };
-                T.Start();
-                Action();
-            }
-            Assert.True(Messages.Count == Buttons.Length, Messages.Count + " of " + Buttons.Length + " dialogs shown");
-            return string.Join("\n", Messages);
-        }
-
-        /// <summary>
         /// Clicks the item of the menu the dialog offers (tables to add, sources to fix) starting with the text
         /// </summary>
         public static void Choose(FormSpreadsheet F, string Button, string Item)
@@ -195,7 +164,7 @@ namespace DiversityWorkbench.Tests
             {
                 Ui.Get<NumericUpDown>(F, "numericUpDownMaxResults").Value = 2;
                 SpreadsheetTest.Click(F, "buttonStart");
-                SpreadsheetTest.Answer(() => SpreadsheetTest.Click(F, "buttonExport"), "Save:" + File);
+                Ui.Answer(() => SpreadsheetTest.Click(F, "buttonExport"), "Save:" + File);
                 string[] Lines = System.IO.File.ReadAllLines(File);
                 Assert.Equal(3, Lines.Length);
                 Assert.StartsWith("Specimen.ID\tSpecimen.Name\tSpecimen.Number\t", Lines[0]);
@@ -271,7 +240,7 @@ namespace DiversityWorkbench.Tests
             {
                 SpreadsheetTest.Click(F, "buttonStart");
                 SpreadsheetTest.Filter(F, "T0.Number", "ten", 3);
-                Assert.Contains("integer", SpreadsheetTest.Answer(() => SpreadsheetTest.Click(F, "buttonFilter")));
+                Assert.Contains("integer", Ui.Answer(() => SpreadsheetTest.Click(F, "buttonFilter")));
                 Assert.Equal(50, SpreadsheetTest.Grid(F).Rows.Count);
                 Assert.Equal("of 120", Ui.Get<Label>(F, "labelResultMax").Text);
             }
@@ -309,7 +278,7 @@ namespace DiversityWorkbench.Tests
                 SpreadsheetTest.Filter(F, "T0.Name", "Larix*", 1);
                 SpreadsheetTest.Filter(F, "T0.Notes", "it's", 2);
                 SpreadsheetTest.Click(F, "buttonStart");
-                string Sql = SpreadsheetTest.Answer(() => SpreadsheetTest.Click(F, "buttonGetSQL"));
+                string Sql = Ui.Answer(() => SpreadsheetTest.Click(F, "buttonGetSQL"));
                 Assert.Contains("LIMIT 50 OFFSET 0", Sql);
                 DataTable Dt = new DataTable();
                 using (NpgsqlConnection C = new NpgsqlConnection(SpreadsheetTest.Sheet(F).ServerConnection.ConnectionString))

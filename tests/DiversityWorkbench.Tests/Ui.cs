@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -46,6 +48,42 @@ namespace DiversityWorkbench.Tests
         {
             Dialog.Show();
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Does the action answering the modal dialogs it opens in turn with the buttons of these texts, with a text typed
+        /// first into its file name or text box ("Save:/tmp/x.xml"); returns the messages of the message boxes
+        /// </summary>
+        public static string Answer(Action Action, params string[] Buttons)
+        {
+            Buttons = Buttons.Length == 0 ? new[] { "OK" } : Buttons;
+            List<string> Messages = new List<string>();
+            HashSet<Form> Answered = new HashSet<Form>();
+            using (Timer T = new Timer { Interval = 50 })
+            {
+                T.Tick += (s, e) =>
+                {
+                    Form Modal = Application.OpenForms.Cast<Form>().LastOrDefault(M => M.Modal && M.Visible && !Answered.Contains(M));
+                    if (Modal == null || Messages.Count == Buttons.Length)
+                        return;
+                    Answered.Add(Modal);
+                    FieldInfo Text = Modal.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Messages.Add(Text == null ? Modal.Text : (string)Text.GetValue(Modal));
+                    string[] Button = Buttons[Messages.Count - 1].Split(new[] { ':' }, 2);
+                    if (Button.Length > 1)
+                        (All(Modal).FirstOrDefault(C => C.GetType() == typeof(ComboBox) && ((ComboBox)C).DropDownStyle == ComboBoxStyle.DropDown) ?? All(Modal).OfType<TextBox>().First()).Text = Button[1];
+                    All(Modal).OfType<Button>().First(B => B.Text.Replace("&", "") == Button[0]).PerformClick();
+                };
+                T.Start();
+                Action();
+            }
+            Assert.True(Messages.Count == Buttons.Length, Messages.Count + " of " + Buttons.Length + " dialogs shown");
+            return string.Join("\n", Messages);
+        }
+
+        static IEnumerable<Control> All(Control C)
+        {
+            return C.Controls.Cast<Control>().SelectMany(X => new[] { X }.Concat(All(X)));
         }
     }
 }
