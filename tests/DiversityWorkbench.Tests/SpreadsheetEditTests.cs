@@ -145,11 +145,11 @@ namespace DiversityWorkbench.Tests
                 Assert.Equal(50, G.SelectedCells.Count);
                 Assert.All(G.SelectedCells.Cast<DataGridViewCell>(), C => Assert.Equal("T0.Notes", C.OwningColumn.Name));
 
-                Ui.Get<CheckBox>(F, "checkBoxMarkColumnRange").Checked = true;
-                Ui.Call(F, "checkBoxMarkColumnRange_Click");
+                CheckBox Range = Ui.Get<CheckBox>(F, "checkBoxMarkColumnRange");
+                Ui.Click(Range, new Point(Range.Width / 2, Range.Height / 2));
                 int Name = G.Columns["T0.Name"].Index;
-                Ui.Call(F, "dataGridView_CellClick", new DataGridViewCellEventArgs(Name, 5));
-                Ui.Call(F, "dataGridView_CellClick", new DataGridViewCellEventArgs(Name, 2));
+                SpreadsheetTest.Click(G, "T0.Name", 5);
+                SpreadsheetTest.Click(G, "T0.Name", 2);
                 Assert.Equal(new[] { 2, 3, 4, 5 }, G.SelectedCells.Cast<DataGridViewCell>().Where(C => C.ColumnIndex == Name).Select(C => C.RowIndex).OrderBy(R => R));
                 Assert.Equal(4, G.SelectedCells.Count);
 

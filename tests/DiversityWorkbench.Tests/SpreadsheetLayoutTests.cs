@@ -25,6 +25,16 @@ namespace DiversityWorkbench.Tests
             return SpreadsheetTest.Grid(F, Grid).Columns.Cast<DataGridViewColumn>().Select(C => C.Name + " " + C.Width).ToArray();
         }
 
+        /// <summary>
+        /// The columns the data grid shows, each with its x on the screen in the grid
+        /// </summary>
+        static string[] Shown(FormSpreadsheet F, string Grid)
+        {
+            DataGridView D = SpreadsheetTest.Grid(F), G = SpreadsheetTest.Grid(F, Grid);
+            return D.Columns.Cast<DataGridViewColumn>().Where(C => D.GetColumnDisplayRectangle(C.Index, false).Width > 0)
+                .Select(C => C.Name + " " + G.RectangleToScreen(G.GetColumnDisplayRectangle(C.Index, false)).X).ToArray();
+        }
+
         [Fact]
         public void RelatedTablesAreAddedWithTheirMarkersAndRemoved()
         {
@@ -41,22 +51,30 @@ namespace DiversityWorkbench.Tests
                 Assert.Equal(new[] { "Specimen 0 1200", "Unit 1200 400" }, Markers(F));
                 Assert.Equal("Taxon 1", SpreadsheetTest.Grid(F)["T1.Taxon", 0].Value);
                 SpreadsheetTest.Click(F, "buttonSettingsAddTable");
-                Assert.DoesNotContain(Ui.Get<ContextMenuStrip>(F, "_Menu").Items.Cast<ToolStripItem>(), I => I.Text.StartsWith("Unit") || I.Text.StartsWith("Lonely"));
+                Assert.DoesNotContain(Ui.Get<ContextMenuStrip>(F, "_Menu").Items.Cast<ToolStripItem>(), I => I.Text.StartsWith("Unit") || I.Text.StartsWith("Lonely") || I.Text.StartsWith("Specimen"));
                 Ui.Get<ContextMenuStrip>(F, "_Menu").Close();
 
                 SpreadsheetTest.Grid(F, "dataGridViewFilter").Columns["T0.Name"].Width = 160;
                 Assert.Equal(160, SpreadsheetTest.Grid(F).Columns["T0.Name"].Width);
                 Assert.Equal(160, SpreadsheetTest.Grid(F, "dataGridViewAdding").Columns["T0.Name"].Width);
                 Assert.Equal(new[] { "Specimen 0 1260", "Unit 1260 400" }, Markers(F));
+                HScrollBar Bar = SpreadsheetTest.Grid(F).Controls.OfType<HScrollBar>().Single();
+                Ui.Click(Bar, new Point(Bar.Width - 5, Bar.Height / 2));
+                Assert.DoesNotContain(Shown(F, "dataGridView"), C => C.StartsWith("T0.ID "));
+                Assert.Equal(Shown(F, "dataGridView"), Shown(F, "dataGridViewFilter"));
+                Assert.Equal(Shown(F, "dataGridView"), Shown(F, "dataGridViewAdding"));
+                DataGridView D = SpreadsheetTest.Grid(F);
+                foreach (DataGridViewColumn C in D.Columns.Cast<DataGridViewColumn>().Where(C => D.GetColumnDisplayRectangle(C.Index, false).Width > 0))
+                {
+                    Label Marker = Ui.Get<Panel>(F, "panelTableMarker").Controls.Cast<Label>().Single(L => L.Tag == ((SheetColumn)C.Tag).Table);
+                    Assert.InRange(D.RectangleToScreen(D.GetColumnDisplayRectangle(C.Index, false)).X, Marker.RectangleToScreen(Marker.ClientRectangle).Left, Marker.RectangleToScreen(Marker.ClientRectangle).Right);
+                }
+
                 SpreadsheetTest.Click(F, "buttonAdaptColumnWidth");
                 Assert.InRange(SpreadsheetTest.Grid(F).Columns["T1.SpecimenID"].Width, 30, 99);
                 Assert.Equal(Columns(F, "dataGridView"), Columns(F, "dataGridViewFilter"));
                 Assert.Equal(Columns(F, "dataGridView"), Columns(F, "dataGridViewAdding"));
                 Assert.Equal(SpreadsheetTest.Grid(F).Columns.Cast<DataGridViewColumn>().Skip(12).Sum(C => C.Width), Ui.Get<Panel>(F, "panelTableMarker").Controls[1].Width);
-                Ui.Call(F, "dataGridView_Scroll", new ScrollEventArgs(ScrollEventType.SmallIncrement, 0, 40, ScrollOrientation.HorizontalScroll));
-                Assert.Equal(-40, Ui.Get<Panel>(F, "panelTableMarker").Left);
-                Assert.Equal(40, SpreadsheetTest.Grid(F, "dataGridViewFilter").HorizontalScrollingOffset);
-
                 Label Unit = (Label)Ui.Get<Panel>(F, "panelTableMarker").Controls[1];
                 typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Unit, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
                 Ui.Get<ContextMenuStrip>(F, "contextMenuStripTableMarker").Show(Unit, Point.Empty);
@@ -94,6 +112,14 @@ namespace DiversityWorkbench.Tests
                 SpreadsheetTest.Click(F, "buttonStart");
                 Assert.Equal("1 - 20", Ui.Get<Label>(F, "labelResultRange").Text);
                 Assert.Equal("of 30", Ui.Get<Label>(F, "labelResultMax").Text);
+                Label Setting = Ui.Get<Label>(F, "labelSetting");
+                Assert.InRange(Setting.PreferredHeight, 1, Setting.Height);
+
+                string Bad = Path.Combine(SpreadsheetTest.SettingsFolder, "not xml.xml");
+                System.IO.File.WriteAllText(Bad, "not xml");
+                Assert.Contains("root level", Ui.Answer(() => SpreadsheetTest.Click(F, "buttonSettingsLoad"), "Open:" + Bad, "OK"));
+                Assert.Equal(12, SpreadsheetTest.Grid(F).Columns.Count);
+                Assert.Equal(50, SpreadsheetTest.Grid(F).Rows.Count);
             }
         }
 

@@ -88,17 +88,26 @@ namespace DiversityWorkbench.Tests
         }
 
         /// <summary>
-        /// Types a filter into the filter cell of a column and steps its operator as often as given
+        /// Clicks (Clicks 2: double-clicks) a cell of a grid with the mouse
+        /// </summary>
+        public static void Click(DataGridView Grid, string Key, int Row, int Clicks = 1)
+        {
+            Rectangle R = Grid.GetCellDisplayRectangle(Grid.Columns[Key].Index, Row, false);
+            Ui.Click(Grid, new Point(R.X + R.Width / 2, R.Y + R.Height / 2), Clicks);
+        }
+
+        /// <summary>
+        /// Clicks the filter cell of a column, types a filter into it and double-clicks it as often as given to step its operator
         /// </summary>
         public static void Filter(FormSpreadsheet F, string Key, string Value, int Steps = 0)
         {
             DataGridView G = Grid(F, "dataGridViewFilter");
-            DataGridViewCellEventArgs E = new DataGridViewCellEventArgs(G.Columns[Key].Index, 0);
-            Ui.Call(F, "dataGridViewFilter_CellClick", E);
+            Click(G, Key, 0);
+            G.BeginEdit(true);
             G.EditingControl.Text = Value;
             G.EndEdit();
             for (int i = 0; i < Steps; i++)
-                Ui.Call(F, "dataGridViewFilter_CellDoubleClick", E);
+                Click(G, Key, 0, 2);
         }
 
         public static object Scalar(FormSpreadsheet F, string Sql)
@@ -351,6 +360,17 @@ namespace DiversityWorkbench.Tests
                 SpreadsheetTest.Cell(F, "T0.Name", 2);
                 Assert.Equal(Image, Picture.ImageLocation);
                 Assert.Equal(4, Picture.Image.Width);
+                string Programs = Environment.GetEnvironmentVariable("PATH");
+                Environment.SetEnvironmentVariable("PATH", SpreadsheetTest.SettingsFolder);
+                try
+                {
+                    // no program opens the image: the error is reported
+                    Ui.Answer(() => Ui.Click(Picture, new Point(2, 2)));
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("PATH", Programs);
+                }
                 SpreadsheetTest.Cell(F, "T0.Name", 3);
                 Assert.Null(Picture.Image);
 

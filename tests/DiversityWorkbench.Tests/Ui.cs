@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -48,6 +49,26 @@ namespace DiversityWorkbench.Tests
         {
             Dialog.Show();
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Clicks (Clicks 2: double-clicks) the left mouse button at a point of the control: the pointer is moved there and each press
+        /// and release goes, as the windowing system sends them, to the control shown under the pointer
+        /// </summary>
+        public static void Click(Control Control, Point Point, int Clicks = 1)
+        {
+            Point Screen = Control.PointToScreen(Point);
+            Cursor.Position = Screen;
+            for (int i = 0; i < Clicks; i++)
+            {
+                Control Target = Control;
+                for (Control C = Target; C != null; C = C.GetChildAtPoint(C.PointToClient(Screen), GetChildAtPointSkip.Invisible))
+                    Target = C;
+                Point P = Target.PointToClient(Screen);
+                foreach (int Message in new[] { i == 0 ? 0x201 : 0x203, 0x202 })
+                    typeof(Control).GetMethod("WndProc", Flags).Invoke(Target, new object[] { System.Windows.Forms.Message.Create(Target.Handle, Message, (IntPtr)(Message == 0x202 ? 0 : 1), (IntPtr)((P.Y << 16) | P.X)) });
+                Application.DoEvents();
+            }
         }
 
         /// <summary>

@@ -149,6 +149,8 @@ namespace DiversityWorkbench.Spreadsheet
 			this._Sheet = Sheet;
 			this.dataGridView.AutoGenerateColumns = false;
 			this.dataGridViewAdding.AutoGenerateColumns = false;
+			// a filter cell is edited by typing after a click (a double-click steps its operator): the edit starts with the filter value
+			this.dataGridViewFilter.CellBeginEdit += (s, a) => this.dataGridViewFilter[a.ColumnIndex, 0].Value = ((SheetColumn)this.dataGridViewFilter.Columns[a.ColumnIndex].Tag).FilterValue;
 			this.buttonResetToFactorySettings.Visible = false;
 			bool Project = Sheet.ProjectColumn.Length > 0;
 			this.checkBoxProject.Visible = this.labelProject.Visible = this.comboBoxProject.Visible = Project;
@@ -396,8 +398,6 @@ namespace DiversityWorkbench.Spreadsheet
 				return;
 			this.dataGridViewFilter.ReadOnly = false;
 			this.dataGridViewFilter.CurrentCell = this.dataGridViewFilter[e.ColumnIndex, 0];
-			this.dataGridViewFilter.CurrentCell.Value = ((SheetColumn)this.dataGridViewFilter.Columns[e.ColumnIndex].Tag).FilterValue;
-			this.dataGridViewFilter.BeginEdit(true);
 		}
 
 		private void dataGridViewFilter_CellEndEdit(object sender, DataGridViewCellEventArgs e)
@@ -661,7 +661,9 @@ namespace DiversityWorkbench.Spreadsheet
 				this._RangeStart = new Point(e.ColumnIndex, e.RowIndex);
 			else
 			{
-				this.MarkRange(this._RangeStart, e.RowIndex);
+				// under Mono CellClick comes on mouse-down, before the grid sets its own selection: the range is marked after it
+				Point Start = this._RangeStart;
+				this.BeginInvoke((Action)(() => this.MarkRange(Start, e.RowIndex)));
 				this._RangeStart = new Point(-1, -1);
 			}
 		}
@@ -863,7 +865,31 @@ namespace DiversityWorkbench.Spreadsheet
 				X += Width;
 			}
 			this.panelTableMarker.Size = new Size(Math.Max(X, this.panelTableMarkerScroll.Width), this.panelTableMarkerScroll.Height);
-			this.panelTableMarker.Left = -this.dataGridView.HorizontalScrollingOffset;
+			this.AlignToDataGrid();
+		}
+
+		/// <summary>
+		/// Sets the filter and adding grids and the markers to the columns the data grid shows: as Mono scrolls the data grid by whole
+		/// columns and does not show the scrolling offset of the grids without scroll bars, the columns left of the first one shown are hidden
+		/// </summary>
+		private void AlignToDataGrid()
+		{
+			int First = this.dataGridView.Columns.Cast<DataGridViewColumn>().Where(C => C.Visible && this.dataGridView.GetColumnDisplayRectangle(C.Index, false).Width > 0).Select(C => C.Index).DefaultIfEmpty(0).First();
+			int Hidden = this.dataGridView.FirstDisplayedScrollingColumnHiddenWidth;
+			foreach (DataGridView G in new[] { this.dataGridViewFilter, this.dataGridViewAdding })
+			{
+				foreach (DataGridViewColumn C in G.Columns)
+					C.Visible = ((SheetColumn)C.Tag).Visible && C.Index >= First;
+				try
+				{
+					G.HorizontalScrollingOffset = Hidden;
+				}
+				catch (Exception E)
+				{
+					ExceptionHandling.WriteToErrorLogFile(E);
+				}
+			}
+			this.panelTableMarker.Left = -this._Sheet.Columns.Take(First).Where(C => C.Visible).Sum(C => C.Width) - Hidden;
 		}
 
 		private void buttonSettingsAddTable_Click(object sender, EventArgs e)
@@ -926,17 +952,8 @@ namespace DiversityWorkbench.Spreadsheet
 
 		private void dataGridView_Scroll(object sender, ScrollEventArgs e)
 		{
-			if (e.ScrollOrientation != ScrollOrientation.HorizontalScroll)
-				return;
-			try
-			{
-				this.dataGridViewFilter.HorizontalScrollingOffset = this.dataGridViewAdding.HorizontalScrollingOffset = e.NewValue;
-			}
-			catch (Exception E)
-			{
-				ExceptionHandling.WriteToErrorLogFile(E);
-			}
-			this.panelTableMarker.Left = -e.NewValue;
+			if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll)
+				this.AlignToDataGrid();
 		}
 
 		private void FormSpreadsheet_SizeChanged(object sender, EventArgs e)
@@ -973,7 +990,9 @@ namespace DiversityWorkbench.Spreadsheet
 				}
 				catch (Exception E)
 				{
+					this.Rebuild();
 					MessageBox.Show(E.Message, "Settings", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
 				}
 				this.Rebuild();
 			}
@@ -997,7 +1016,9 @@ namespace DiversityWorkbench.Spreadsheet
 			}
 			catch (Exception E)
 			{
+				this.Rebuild();
 				MessageBox.Show(E.Message, "Settings", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
 			this.Rebuild();
 		}
@@ -1212,8 +1233,15 @@ namespace DiversityWorkbench.Spreadsheet
 
 		private void pictureBoxImage_Click(object sender, EventArgs e)
 		{
-			if (!string.IsNullOrEmpty(this.pictureBoxImage.ImageLocation))
-				Process.Start(this.pictureBoxImage.ImageLocation);
+			try
+			{
+				if (!string.IsNullOrEmpty(this.pictureBoxImage.ImageLocation))
+					Process.Start(this.pictureBoxImage.ImageLocation);
+			}
+			catch (Exception E)
+			{
+				MessageBox.Show(E.Message, "Image", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 
 		private void dataGridView_CellMouseEnter(object sender, DataGridViewCellEventArgs e)

@@ -231,7 +231,7 @@ namespace DiversityWorkbench.Spreadsheet
 		}
 
 		/// <summary>
-		/// The tables related through a foreign key to a table of the sheet and not yet joined that way
+		/// The tables related through a foreign key to a table of the sheet and not yet joined that way, nor the table a joined table was reached from through the same key
 		/// </summary>
 		public List<SheetTable> RelatedTables()
 		{
@@ -254,7 +254,8 @@ namespace DiversityWorkbench.Spreadsheet
 						Related.Add(new SheetTable(this, Ref, P, RefColumns, Columns, false));
 				}
 			}
-			return Related.Where(R => !this.Tables.Any(T => T.Parent == R.Parent && T.Name == R.Name && T.JoinColumns.SequenceEqual(R.JoinColumns))).ToList();
+			return Related.Where(R => !this.Tables.Any(T => T.Parent == R.Parent && T.Name == R.Name && T.JoinColumns.SequenceEqual(R.JoinColumns))
+				&& !(R.Parent.Parent != null && R.Parent.Parent.Name == R.Name && R.Parent.ParentColumns.SequenceEqual(R.JoinColumns) && R.Parent.JoinColumns.SequenceEqual(R.ParentColumns))).ToList();
 		}
 
 		/// <summary>
