@@ -781,6 +781,7 @@ namespace DiversityWorkbench
             {
                 ExceptionHandling.WriteToErrorLogFile(E);
             }
+            httpResponse.Close();
                 JavaScriptSerializer JS = new JavaScriptSerializer();
             Dictionary<string, object> Dict = (Dictionary<string, object>)JS.DeserializeObject(Result);
             return ((object[])Dict["results"]);

@@ -58,6 +58,8 @@ namespace DiversityWorkbench.Tests
             Search(Unit, "Sequoia", 50, Dt);
             Assert.Empty(Dt.Rows);
             Assert.True(Dt.Columns.Contains("_URI"));
+            Search(Unit, "Picea", 1, Dt);
+            Assert.Equal("Picea", Assert.Single(Dt.Rows.Cast<DataRow>())["label"]);
         }
 
         [Fact]
