@@ -48,8 +48,10 @@ namespace DiversityWorkbench
                 using (MemoryStream Png = new MemoryStream())
                 using (MailMessage Mail = new MailMessage())
                 using (SmtpClient Client = new SmtpClient())
+                using (Graphics G = Graphics.FromImage(Screenshot))
                 {
-                    Form.DrawToBitmap(Screenshot, new Rectangle(Point.Empty, Form.Size));
+                    Application.DoEvents();
+                    G.CopyFromScreen(Form.Location, Point.Empty, Form.Size);
                     Screenshot.Save(Png, ImageFormat.Png);
                     Png.Position = 0;
                     // Mono's SmtpClient takes only the network settings from the configuration

@@ -286,6 +286,8 @@ INSERT INTO ""EntityUsage"" VALUES ('Specimen.Updated', 'General', 'visible', 'r
             string Mail = File.ReadAllText(Assert.Single(Directory.GetFiles(Pickup).Except(Before)));
             foreach (string Part in new[] { "feedback@example.org", "Feedback: Documentation (FormDocumentation)", "The index is missing", "image/png" })
                 Assert.Contains(Part, Mail);
+            using (Bitmap Shot = new Bitmap(new MemoryStream(Convert.FromBase64String(Mail.Substring(Mail.IndexOf("filename=Screenshot.png")).Split(new[] { "\r\n\r\n" }, StringSplitOptions.None)[1]))))
+                Assert.Contains(Enumerable.Range(0, Shot.Width * Shot.Height), I => Shot.GetPixel(I % Shot.Width, I / Shot.Width) != Shot.GetPixel(0, 0));
         }
     }
 }
