@@ -193,7 +193,7 @@ INSERT INTO ""EntityUsage"" VALUES ('Specimen.Updated', 'General', 'visible', 'r
             this.Select("Specimen", "Collection");
             Ui.Answer(() => this.Click("buttonMediaWikiColor"), "OK");
             Assert.Equal("#D3D3D3", this.Text("MediaWikiColor"));
-            this.Get<TextBox>("textBoxMediaWikiColorTableBack").BackColor = Color.Yellow;
+            this.Text("MediaWikiColorTableBack", "#FFFF00");
             this.Get<NumericUpDown>("numericUpDownMediaWikiBorder").Value = 2;
             this.Get<NumericUpDown>("numericUpDownMediaWikiCellpadding").Value = 4;
             this.Get<NumericUpDown>("numericUpDownMediaWikiTableHeaederWeight").Value = 4;

@@ -1046,6 +1046,7 @@ namespace DiversityWorkbench.Forms
             this.textBoxMediaWikiColor.Name = "textBoxMediaWikiColor";
             this.textBoxMediaWikiColor.Size = new System.Drawing.Size(100, 20);
             this.textBoxMediaWikiColor.TabIndex = 7;
+            this.textBoxMediaWikiColor.Text = "#D3D3D3";
             // 
             // buttonMediaWikiColorTableBack
             // 
@@ -1065,6 +1066,7 @@ namespace DiversityWorkbench.Forms
             this.textBoxMediaWikiColorTableBack.Name = "textBoxMediaWikiColorTableBack";
             this.textBoxMediaWikiColorTableBack.Size = new System.Drawing.Size(100, 20);
             this.textBoxMediaWikiColorTableBack.TabIndex = 9;
+            this.textBoxMediaWikiColorTableBack.Text = "#FFFFFF";
             // 
             // buttonMediaWikiColorTableLine
             // 
@@ -1085,6 +1087,7 @@ namespace DiversityWorkbench.Forms
             this.textBoxMediaWikiColorTableLine.Name = "textBoxMediaWikiColorTableLine";
             this.textBoxMediaWikiColorTableLine.Size = new System.Drawing.Size(100, 20);
             this.textBoxMediaWikiColorTableLine.TabIndex = 11;
+            this.textBoxMediaWikiColorTableLine.Text = "#F5F5F5";
             // 
             // labelMediaWikiPK
             // 

@@ -530,9 +530,9 @@ namespace DiversityWorkbench.Forms
                     Border = (int)this.numericUpDownMediaWikiBorder.Value,
                     Padding = (int)this.numericUpDownMediaWikiCellpadding.Value,
                     Weight = (int)this.numericUpDownMediaWikiTableHeaederWeight.Value,
-                    Header = this.textBoxMediaWikiColor.BackColor,
-                    Back = this.textBoxMediaWikiColorTableBack.BackColor,
-                    Lines = this.textBoxMediaWikiColorTableLine.BackColor,
+                    Header = ColorTranslator.FromHtml(this.textBoxMediaWikiColor.Text),
+                    Back = ColorTranslator.FromHtml(this.textBoxMediaWikiColorTableBack.Text),
+                    Lines = ColorTranslator.FromHtml(this.textBoxMediaWikiColorTableLine.Text),
                     Bold = this.checkBoxMediaWikiPKbold.Checked,
                     Underlined = this.checkBoxMediaWikiPKunderlined.Checked
                 }, O);
