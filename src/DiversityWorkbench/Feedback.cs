@@ -51,7 +51,9 @@ namespace DiversityWorkbench
                 using (Graphics G = Graphics.FromImage(Screenshot))
                 {
                     Application.DoEvents();
-                    G.CopyFromScreen(Form.Location, Point.Empty, Form.Size);
+                    // X refuses to copy beyond the screen: the part of the form on it
+                    Rectangle Shown = Rectangle.Intersect(Form.Bounds, Screen.FromControl(Form).Bounds);
+                    G.CopyFromScreen(Shown.Location, new Point(Shown.X - Form.Left, Shown.Y - Form.Top), Shown.Size);
                     Screenshot.Save(Png, ImageFormat.Png);
                     Png.Position = 0;
                     // Mono's SmtpClient takes only the network settings from the configuration

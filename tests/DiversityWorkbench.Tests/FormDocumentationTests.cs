@@ -282,6 +282,7 @@ INSERT INTO ""EntityUsage"" VALUES ('Specimen.Updated', 'General', 'visible', 'r
             string[] Before = Directory.GetFiles(Pickup);
             Properties.Settings.Default.FeedbackAddress = "feedback@example.org";
             Ui.Show(this.Form);
+            this.Form.Top = Screen.PrimaryScreen.Bounds.Height - this.Form.Height / 2;
             Ui.Answer(() => this.Get<Button>("buttonFeedback").PerformClick(), "Send feedback:The index is missing");
             string Mail = File.ReadAllText(Assert.Single(Directory.GetFiles(Pickup).Except(Before)));
             foreach (string Part in new[] { "feedback@example.org", "Feedback: Documentation (FormDocumentation)", "The index is missing", "image/png" })
