@@ -40,6 +40,8 @@ namespace DiversityWorkbench
         protected WebserviceGfbioTerminology _WebserviceGfbioTerminology;
         protected List<string> _OrderColumns;
         private string QueryListPrefix = "";
+        private static readonly Font NameFont = new Font(FontFamily.GenericSansSerif, 8.25F, FontStyle.Underline);
+        private static readonly Font idFont = new Font(FontFamily.GenericSansSerif, 8.25F, FontStyle.Underline);
         public int MaxResults = 50;
         public WebserviceGfbioTerminology()
         {
@@ -252,7 +254,7 @@ namespace DiversityWorkbench
             }
             catch (Exception E)
             {
-
+                ExceptionHandling.WriteToErrorLogFile(E);
             }
         }
 
@@ -288,8 +290,6 @@ namespace DiversityWorkbench
                 }
                 else
                 {
-                    Font NameFont = new Font(FontFamily.GenericSansSerif, 8.25F, FontStyle.Underline);
-                    Font idFont = new Font(FontFamily.GenericSansSerif, 8.25F, FontStyle.Underline);
                     inTreeNode.Text = inXmlNode.OuterXml.Trim();
                     inTreeNode.ForeColor = System.Drawing.Color.Black;
                     if (inXmlNode.ParentNode.Name == "name" && inXmlNode.ParentNode.ParentNode.Name == "result")
@@ -430,7 +430,7 @@ namespace DiversityWorkbench
             }
             foreach (KeyValuePair<string, string> KV in QueryValues)
             {
-                Restrict += "&" + KV.Key + "=" + KV.Value;
+                Restrict += "&" + KV.Key + "=" + Uri.EscapeDataString(KV.Value);
             }
             if (Restrict.StartsWith("&"))
                 Restrict = Restrict.Substring(1);
@@ -465,10 +465,10 @@ namespace DiversityWorkbench
         {
             try
             {
-                object[] AllResults = this.ReadJson(URI);
                 if (this._UnitValues == null)
                     this._UnitValues = new Dictionary<string, string>();
                 this._UnitValues.Clear();
+                object[] AllResults = this.ReadJson(URI);
                 for (int i = 0; i < AllResults.Length; i++)
                 {
                     System.Collections.Generic.Dictionary<string, object> JsonValues = (System.Collections.Generic.Dictionary<string, object>)AllResults[i];
@@ -503,7 +503,7 @@ namespace DiversityWorkbench
                             Distribution += names[n].ToString();
                         }
                         this._UnitValues.Add("Distribution", Distribution);
-                        var x = dtQuery.Select("_URI = '" + this._UnitValues["_URL"].ToString().Replace("'", "''") +  "'", "");
+                        var x = dtQuery.Select("_URI = '" + (this.QueryListPrefix + JsonValues["uri"].ToString()).Replace("'", "''") +  "'", "");
                         if (x.Length == 1)
                         {
                             var Row = x[0];
@@ -822,6 +822,11 @@ namespace DiversityWorkbench
                     DataColumn DcsourceTerminology = new DataColumn("sourceTerminology", System.Type.GetType("System.String"));
                     dtQuery.Columns.Add(DcsourceTerminology);
 
+                    DataColumn DcCitation = new DataColumn("Citation", System.Type.GetType("System.String"));
+                    dtQuery.Columns.Add(DcCitation);
+
+                    DataColumn DcDistribution = new DataColumn("Distribution", System.Type.GetType("System.String"));
+                    dtQuery.Columns.Add(DcDistribution);
 
                 }
                 string URI = UriXmlList() + QueryRestriction + UriXmlSuffix();
@@ -866,6 +871,7 @@ namespace DiversityWorkbench
             }
             catch (Exception E)
             {
+                ExceptionHandling.WriteToErrorLogFile(E);
             }
         }
 

@@ -47,6 +47,7 @@ namespace DiversityWorkbench.Tests
             Assert.Equal("European silver fir, Weißtanne", Alba["commonNames"]);
             Assert.Equal("ext-2", Alba["externalID"]);
             Assert.Equal("COL", Alba["sourceTerminology"]);
+            Assert.Equal("Mill.", Alba["Citation"]);
         }
 
         [Fact]
@@ -82,6 +83,7 @@ namespace DiversityWorkbench.Tests
         [Fact]
         public void UriValuesOfUnknownTermHoldOnlyTheUri()
         {
+            Assert.Equal(new[] { "URI" }, new WebserviceGfbioTerminology().UriValues(this.Record.Replace("term/", "none/") + "7").Keys);
             WebserviceGfbioTerminology Unit = new WebserviceGfbioTerminology();
             Unit.UriValues(this.Record + "7");
             Assert.Equal(new[] { "URI" }, Unit.UriValues(this.Record + "99").Keys);
