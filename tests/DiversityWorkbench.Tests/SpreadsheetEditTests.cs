@@ -273,8 +273,13 @@ namespace DiversityWorkbench.Tests
             SpreadsheetTest.Type(SpreadsheetTest.Grid(F), "T0.Name", 0, "Larix decidua");
             Ui.Answer(() => F.Close(), "Cancel");
             Assert.False(F.IsDisposed);
+            SpreadsheetTest.Type(SpreadsheetTest.Grid(F), "T0.Notes", 1, "a note of more than twenty characters");
+            Assert.Contains("too long", Ui.Answer(() => F.Close(), "Yes", "OK"));
+            Assert.False(F.IsDisposed);
+            SpreadsheetTest.Type(SpreadsheetTest.Grid(F), "T0.Notes", 1, "a short note");
             Ui.Answer(() => F.Close(), "Yes");
             Assert.True(F.IsDisposed);
+            Assert.Equal("a short note", TestDatabase.Scalar(TestDatabase.Connection("dw_sheet_closing"), "SELECT \"Notes\" FROM \"Specimen\" WHERE \"ID\" = 2"));
             Assert.Equal("Larix decidua", TestDatabase.Scalar(TestDatabase.Connection("dw_sheet_closing"), "SELECT \"Name\" FROM \"Specimen\" WHERE \"ID\" = 1"));
         }
     }

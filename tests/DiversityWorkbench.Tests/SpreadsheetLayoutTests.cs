@@ -70,7 +70,9 @@ namespace DiversityWorkbench.Tests
                     Assert.InRange(D.RectangleToScreen(D.GetColumnDisplayRectangle(C.Index, false)).X, Marker.RectangleToScreen(Marker.ClientRectangle).Left, Marker.RectangleToScreen(Marker.ClientRectangle).Right);
                 }
 
+                Control Built = Ui.Get<Panel>(F, "panelTableMarker").Controls[1];
                 SpreadsheetTest.Click(F, "buttonAdaptColumnWidth");
+                Assert.True(Built.IsDisposed);
                 Assert.InRange(SpreadsheetTest.Grid(F).Columns["T1.SpecimenID"].Width, 30, 99);
                 Assert.Equal(Columns(F, "dataGridView"), Columns(F, "dataGridViewFilter"));
                 Assert.Equal(Columns(F, "dataGridView"), Columns(F, "dataGridViewAdding"));

@@ -482,9 +482,10 @@ namespace DiversityWorkbench.Spreadsheet
 		}
 
 		/// <summary>
-		/// Saves the changed rows and inserts the adding row, queries again and reports the errors
+		/// Saves the changed rows and inserts the adding row, queries again (always after errors) and reports the errors
 		/// </summary>
-		private void SaveData(bool Requery)
+		/// <returns>If all was saved</returns>
+		private bool SaveData(bool Requery)
 		{
 			this.dataGridView.EndEdit();
 			this.dataGridViewAdding.EndEdit();
@@ -505,10 +506,11 @@ namespace DiversityWorkbench.Spreadsheet
 					this.ClearAdding();
 				Errors.AddRange(AddingErrors);
 			}
-			if (Requery)
+			if (Requery || Errors.Count > 0)
 				this.QueryData(this._Sheet.Offset);
 			if (Errors.Count > 0)
 				MessageBox.Show(string.Join("\n", Errors), "Not saved", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			return Errors.Count == 0;
 		}
 
 		private void buttonSaveData_Click(object sender, EventArgs e)
@@ -523,8 +525,10 @@ namespace DiversityWorkbench.Spreadsheet
 				switch (MessageBox.Show("Save the changes?", "Unsaved changes", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
 				{
 					case DialogResult.Yes:
-						this.SaveData(false);
-						break;
+						if (this.SaveData(false))
+							break;
+						e.Cancel = true;
+						return;
 					case DialogResult.Cancel:
 						e.Cancel = true;
 						return;
@@ -851,6 +855,8 @@ namespace DiversityWorkbench.Spreadsheet
 		/// </summary>
 		private void BuildMarkers()
 		{
+			foreach (Control Old in this.panelTableMarker.Controls.Cast<Control>().ToList())
+				Old.Dispose();
 			this.panelTableMarker.Controls.Clear();
 			int X = 0;
 			foreach (SheetTable T in this._Sheet.Tables)
