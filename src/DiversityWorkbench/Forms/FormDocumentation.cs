@@ -110,7 +110,7 @@ namespace DiversityWorkbench.Forms
                     foreach (DataRow R in this.Query(string.Join(" UNION ALL ", Parts) + " ORDER BY 1, 3").Rows)
                         this.checkedListBoxDocuTables.Items.Add(new DocuObject { Kind = (int)R[0], Oid = (uint)R[1], Name = R[2].ToString(), Comment = R[3].ToString(), Definition = R[4].ToString() });
             }
-            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); }
+            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             this.checkBoxDocuTableListAll.Visible = this.checkBoxDocuTableListNone.Visible = this.checkedListBoxDocuTables.Items.Count > 0;
             this.CheckAll(true);
         }
@@ -504,7 +504,7 @@ namespace DiversityWorkbench.Forms
                 System.IO.File.WriteAllText(File, this.Compose(new HtmlWriter(this._ServerConnection.DatabaseName), this.HtmlOptions()));
                 this.webBrowserDocuHtml.Navigate(File);
             }
-            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); }
+            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         private void buttonDocuMediaWikiCreate_Click(object sender, EventArgs e)
@@ -537,7 +537,7 @@ namespace DiversityWorkbench.Forms
                     Underlined = this.checkBoxMediaWikiPKunderlined.Checked
                 }, O);
             }
-            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); }
+            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         private void buttonMediaWikiColor_Click(object sender, EventArgs e)
@@ -566,7 +566,7 @@ namespace DiversityWorkbench.Forms
             {
                 this.textBoxDocuWiki.Text = this.Compose(new JspWikiWriter { Prefix = this.textBoxDocuWikiCSSPrefix.Text }, this.HtmlOptions());
             }
-            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); }
+            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         private void buttonSMWikiCreateDocu_Click(object sender, EventArgs e)
@@ -597,7 +597,7 @@ namespace DiversityWorkbench.Forms
                     ? new XElement(N + "mediawiki", new XAttribute("version", "0.10"), Pages.Select(P => new XElement(N + "page", new XElement(N + "title", P[0]), new XElement(N + "revision", new XElement(N + "text", P[1]))))).ToString()
                     : string.Concat(Pages.Select(P => "Page: " + P[0] + "\r\n" + P[1] + "\r\n"));
             }
-            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); }
+            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         private void buttonCreateXML_Click(object sender, EventArgs e)
@@ -629,7 +629,7 @@ namespace DiversityWorkbench.Forms
                 Document.Save(File);
                 this.webBrowser1.Navigate(File);
             }
-            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); }
+            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         #endregion
