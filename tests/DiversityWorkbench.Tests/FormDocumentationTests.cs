@@ -256,7 +256,7 @@ INSERT INTO ""EntityUsage"" VALUES ('Specimen.Updated', 'General', 'visible', 'r
             this.Set(true, "IncludeTrigger");
             this.Click("buttonDocuFillTable");
             this.Select("Specimen", "trg*");
-            this.Text("1", "_cache");
+            this.Text("XML_SupressColumnsEnding", "_cache");
             this.Set(true, "XML_IncludeNull", "XML_IncludeRelations", "XML_IncludeIndex");
             this.Click("buttonCreateXML");
             XElement Xml = XElement.Parse(this.Doc("xml"));

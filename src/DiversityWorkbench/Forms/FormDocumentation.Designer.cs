@@ -152,18 +152,18 @@ namespace DiversityWorkbench.Forms
             this.labelSMWikiKeys = new System.Windows.Forms.Label();
             this.tabPageXML = new System.Windows.Forms.TabPage();
             this.tableLayoutPanelXML = new System.Windows.Forms.TableLayoutPanel();
-            this.webBrowser1 = new System.Windows.Forms.WebBrowser();
-            this.panel1 = new System.Windows.Forms.Panel();
+            this.webBrowserXML = new System.Windows.Forms.WebBrowser();
+            this.panelXML = new System.Windows.Forms.Panel();
             this.checkBoxXML_IncludeDescription = new System.Windows.Forms.CheckBox();
             this.checkBoxXML_IncludePermissions = new System.Windows.Forms.CheckBox();
             this.checkBoxXML_IncludeNull = new System.Windows.Forms.CheckBox();
             this.checkBoxXML_IncludeRelations = new System.Windows.Forms.CheckBox();
             this.labelXML_SupressColumns = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.textBoxXML_SupressColumnsEnding = new System.Windows.Forms.TextBox();
             this.checkBoxXML_SupressColumnsEnding = new System.Windows.Forms.CheckBox();
             this.checkBoxXML_IncludeIndex = new System.Windows.Forms.CheckBox();
             this.buttonCreateXML = new System.Windows.Forms.Button();
-            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.textBoxXML_SupressColumnsStarting = new System.Windows.Forms.TextBox();
             this.checkBoxXML_SupressColumnsStarting = new System.Windows.Forms.CheckBox();
             this.colorDialog = new System.Windows.Forms.ColorDialog();
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
@@ -197,7 +197,7 @@ namespace DiversityWorkbench.Forms
             this.tableLayoutPanelSMWiki.SuspendLayout();
             this.tabPageXML.SuspendLayout();
             this.tableLayoutPanelXML.SuspendLayout();
-            this.panel1.SuspendLayout();
+            this.panelXML.SuspendLayout();
             this.SuspendLayout();
             // 
             // splitContainerDocu
@@ -1883,8 +1883,8 @@ namespace DiversityWorkbench.Forms
             // 
             this.tableLayoutPanelXML.ColumnCount = 1;
             this.tableLayoutPanelXML.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanelXML.Controls.Add(this.webBrowser1, 0, 0);
-            this.tableLayoutPanelXML.Controls.Add(this.panel1, 0, 1);
+            this.tableLayoutPanelXML.Controls.Add(this.webBrowserXML, 0, 0);
+            this.tableLayoutPanelXML.Controls.Add(this.panelXML, 0, 1);
             this.tableLayoutPanelXML.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelXML.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanelXML.Name = "tableLayoutPanelXML";
@@ -1894,34 +1894,34 @@ namespace DiversityWorkbench.Forms
             this.tableLayoutPanelXML.Size = new System.Drawing.Size(714, 511);
             this.tableLayoutPanelXML.TabIndex = 3;
             // 
-            // webBrowser1
+            // webBrowserXML
             // 
-            this.webBrowser1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.webBrowser1.Location = new System.Drawing.Point(3, 3);
-            this.webBrowser1.MinimumSize = new System.Drawing.Size(20, 20);
-            this.webBrowser1.Name = "webBrowser1";
-            this.webBrowser1.Size = new System.Drawing.Size(708, 420);
-            this.webBrowser1.TabIndex = 0;
+            this.webBrowserXML.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.webBrowserXML.Location = new System.Drawing.Point(3, 3);
+            this.webBrowserXML.MinimumSize = new System.Drawing.Size(20, 20);
+            this.webBrowserXML.Name = "webBrowserXML";
+            this.webBrowserXML.Size = new System.Drawing.Size(708, 420);
+            this.webBrowserXML.TabIndex = 0;
             // 
-            // panel1
+            // panelXML
             // 
-            this.panel1.Controls.Add(this.checkBoxXML_IncludeDescription);
-            this.panel1.Controls.Add(this.checkBoxXML_IncludePermissions);
-            this.panel1.Controls.Add(this.checkBoxXML_IncludeNull);
-            this.panel1.Controls.Add(this.checkBoxXML_IncludeRelations);
-            this.panel1.Controls.Add(this.labelXML_SupressColumns);
-            this.panel1.Controls.Add(this.textBox1);
-            this.panel1.Controls.Add(this.checkBoxXML_SupressColumnsEnding);
-            this.panel1.Controls.Add(this.checkBoxXML_IncludeIndex);
-            this.panel1.Controls.Add(this.buttonCreateXML);
-            this.panel1.Controls.Add(this.textBox2);
-            this.panel1.Controls.Add(this.checkBoxXML_SupressColumnsStarting);
-            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panel1.Location = new System.Drawing.Point(3, 429);
-            this.panel1.Name = "panel1";
-            this.panel1.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
-            this.panel1.Size = new System.Drawing.Size(708, 79);
-            this.panel1.TabIndex = 1;
+            this.panelXML.Controls.Add(this.checkBoxXML_IncludeDescription);
+            this.panelXML.Controls.Add(this.checkBoxXML_IncludePermissions);
+            this.panelXML.Controls.Add(this.checkBoxXML_IncludeNull);
+            this.panelXML.Controls.Add(this.checkBoxXML_IncludeRelations);
+            this.panelXML.Controls.Add(this.labelXML_SupressColumns);
+            this.panelXML.Controls.Add(this.textBoxXML_SupressColumnsEnding);
+            this.panelXML.Controls.Add(this.checkBoxXML_SupressColumnsEnding);
+            this.panelXML.Controls.Add(this.checkBoxXML_IncludeIndex);
+            this.panelXML.Controls.Add(this.buttonCreateXML);
+            this.panelXML.Controls.Add(this.textBoxXML_SupressColumnsStarting);
+            this.panelXML.Controls.Add(this.checkBoxXML_SupressColumnsStarting);
+            this.panelXML.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelXML.Location = new System.Drawing.Point(3, 429);
+            this.panelXML.Name = "panelXML";
+            this.panelXML.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
+            this.panelXML.Size = new System.Drawing.Size(708, 79);
+            this.panelXML.TabIndex = 1;
             // 
             // checkBoxXML_IncludeDescription
             // 
@@ -1976,12 +1976,12 @@ namespace DiversityWorkbench.Forms
             this.labelXML_SupressColumns.TabIndex = 9;
             this.labelXML_SupressColumns.Text = "Suppress columns (use | as separator):";
             // 
-            // textBox1
+            // textBoxXML_SupressColumnsEnding
             // 
-            this.textBox1.Location = new System.Drawing.Point(478, 56);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(94, 20);
-            this.textBox1.TabIndex = 7;
+            this.textBoxXML_SupressColumnsEnding.Location = new System.Drawing.Point(478, 56);
+            this.textBoxXML_SupressColumnsEnding.Name = "textBoxXML_SupressColumnsEnding";
+            this.textBoxXML_SupressColumnsEnding.Size = new System.Drawing.Size(94, 20);
+            this.textBoxXML_SupressColumnsEnding.TabIndex = 7;
             // 
             // checkBoxXML_SupressColumnsEnding
             // 
@@ -2015,13 +2015,13 @@ namespace DiversityWorkbench.Forms
             this.buttonCreateXML.UseVisualStyleBackColor = true;
             this.buttonCreateXML.Click += new System.EventHandler(this.buttonCreateXML_Click);
             // 
-            // textBox2
+            // textBoxXML_SupressColumnsStarting
             // 
-            this.textBox2.Location = new System.Drawing.Point(478, 37);
-            this.textBox2.Name = "textBox2";
-            this.textBox2.Size = new System.Drawing.Size(94, 20);
-            this.textBox2.TabIndex = 3;
-            this.textBox2.Text = "xx_";
+            this.textBoxXML_SupressColumnsStarting.Location = new System.Drawing.Point(478, 37);
+            this.textBoxXML_SupressColumnsStarting.Name = "textBoxXML_SupressColumnsStarting";
+            this.textBoxXML_SupressColumnsStarting.Size = new System.Drawing.Size(94, 20);
+            this.textBoxXML_SupressColumnsStarting.TabIndex = 3;
+            this.textBoxXML_SupressColumnsStarting.Text = "xx_";
             // 
             // checkBoxXML_SupressColumnsStarting
             // 
@@ -2087,8 +2087,8 @@ namespace DiversityWorkbench.Forms
             this.tableLayoutPanelSMWiki.PerformLayout();
             this.tabPageXML.ResumeLayout(false);
             this.tableLayoutPanelXML.ResumeLayout(false);
-            this.panel1.ResumeLayout(false);
-            this.panel1.PerformLayout();
+            this.panelXML.ResumeLayout(false);
+            this.panelXML.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -2230,18 +2230,18 @@ namespace DiversityWorkbench.Forms
         private System.Windows.Forms.RadioButton radioButtonSMWikiItalic;
         private System.Windows.Forms.Label labelSMWikiKeys;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanelXML;
-        private System.Windows.Forms.WebBrowser webBrowser1;
-        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.WebBrowser webBrowserXML;
+        private System.Windows.Forms.Panel panelXML;
         private System.Windows.Forms.CheckBox checkBoxXML_IncludeDescription;
         private System.Windows.Forms.CheckBox checkBoxXML_IncludePermissions;
         private System.Windows.Forms.CheckBox checkBoxXML_IncludeNull;
         private System.Windows.Forms.CheckBox checkBoxXML_IncludeRelations;
         private System.Windows.Forms.Label labelXML_SupressColumns;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox textBoxXML_SupressColumnsEnding;
         private System.Windows.Forms.CheckBox checkBoxXML_SupressColumnsEnding;
         private System.Windows.Forms.CheckBox checkBoxXML_IncludeIndex;
         private System.Windows.Forms.Button buttonCreateXML;
-        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.TextBox textBoxXML_SupressColumnsStarting;
         private System.Windows.Forms.CheckBox checkBoxXML_SupressColumnsStarting;
         private UserControls.UserControlColorSettings userControlColorSettingsMediaWiki;
         private UserControls.UserControlColorSettings userControlColorSettings;

@@ -610,8 +610,8 @@ namespace DiversityWorkbench.Forms
                 O.Relations = this.checkBoxXML_IncludeRelations.Checked;
                 O.ExcludeSystem = this.checkBoxXML_IncludePermissions.Checked;
                 O.Index = this.checkBoxXML_IncludeIndex.Checked;
-                O.Starting = this.checkBoxXML_SupressColumnsStarting.Checked ? this.textBox2.Text : "";
-                O.Ending = this.checkBoxXML_SupressColumnsEnding.Checked ? this.textBox1.Text : "";
+                O.Starting = this.checkBoxXML_SupressColumnsStarting.Checked ? this.textBoxXML_SupressColumnsStarting.Text : "";
+                O.Ending = this.checkBoxXML_SupressColumnsEnding.Checked ? this.textBoxXML_SupressColumnsEnding.Text : "";
                 List<DocuObject> Objects = this.ReadObjects(O);
                 XElement Document = new XElement("Database", new XAttribute("Name", this._ServerConnection.DatabaseName),
                     O.Index ? new XElement("Index", Objects.Select(D => new XElement(Kinds[D.Kind], D.Name))) : null,
@@ -627,7 +627,7 @@ namespace DiversityWorkbench.Forms
                         D.Permissions.Select(P => new XElement("Permission", new XAttribute("Object", P[0]), new XAttribute("Privileges", P[1]))))));
                 string File = this.DocumentationFile("xml");
                 Document.Save(File);
-                this.webBrowser1.Navigate(File);
+                this.webBrowserXML.Navigate(File);
             }
             catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
