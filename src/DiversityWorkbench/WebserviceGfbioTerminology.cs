@@ -503,12 +503,9 @@ namespace DiversityWorkbench
                             Distribution += names[n].ToString();
                         }
                         this._UnitValues.Add("Distribution", Distribution);
-                        var x = dtQuery.Select("_URI = '" + (this.QueryListPrefix + JsonValues["uri"].ToString()).Replace("'", "''") +  "'", "");
-                        if (x.Length == 1)
-                        {
-                            var Row = x[0];
-                            Row["Distribution"] = Distribution;
-                        }
+                        DataRow[] Rows = dtQuery.Select("_URI = '" + (this.QueryListPrefix + JsonValues["uri"].ToString()).Replace("'", "''") +  "'", "");
+                        if (Rows.Length == 1)
+                            Rows[0]["Distribution"] = Distribution;
                     }
                 }
             }
@@ -615,8 +612,7 @@ namespace DiversityWorkbench
 
         public override bool IsAnyServiceAvailable()
         {
-            bool OK = false;
-            return OK;
+            return false;
         }
 
 
@@ -683,8 +679,7 @@ namespace DiversityWorkbench
         /// <returns>true if the reference ID exists</returns>
         public override bool DoesExist(int ID)
         {
-            bool OK = false;
-            return OK;
+            return false;
         }
 
         /// <summary>
@@ -694,7 +689,7 @@ namespace DiversityWorkbench
         public override void SetUnitValues(Dictionary<string, string> UnitValues)
         {
             _UnitValues = UnitValues;
-            Webservice.UriCurrentHtmlRecord = (string)UnitValues["URI"];
+            Webservice.UriCurrentHtmlRecord = UnitValues["URI"];
             // Not necessary as no import to the Webservice
         }
 
@@ -768,13 +763,12 @@ namespace DiversityWorkbench
                 StreamReader sr = new StreamReader(myStream, enc);
 
                 Char[] read = new Char[256];
-                int count = sr.Read(read, 0, 256);
+                int count = sr.Read(read, 0, read.Length);
 
                 while (count > 0)
                 {
-                    String str = new String(read, 0, count);
-                    Result += str;
-                    count = sr.Read(read, 0, 256);
+                    Result += new String(read, 0, count);
+                    count = sr.Read(read, 0, read.Length);
                 }
             }
             catch(Exception E)
