@@ -91,6 +91,15 @@ namespace DiversityWorkbench.Forms
             return Dt;
         }
 
+        /// <summary>
+        /// Writes the error to the log and shows it
+        /// </summary>
+        private void ShowError(Exception E)
+        {
+            ExceptionHandling.WriteToErrorLogFile(E);
+            MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
         private List<string> Strings(string Sql, uint Oid)
         {
             return this.Query(Sql, Oid).Rows.Cast<DataRow>().Select(R => R[0].ToString()).ToList();
@@ -110,7 +119,7 @@ namespace DiversityWorkbench.Forms
                     foreach (DataRow R in this.Query(string.Join(" UNION ALL ", Parts) + " ORDER BY 1, 3").Rows)
                         this.checkedListBoxDocuTables.Items.Add(new DocuObject { Kind = (int)R[0], Oid = (uint)R[1], Name = R[2].ToString(), Comment = R[3].ToString(), Definition = R[4].ToString() });
             }
-            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception E) { this.ShowError(E); }
             this.checkBoxDocuTableListAll.Visible = this.checkBoxDocuTableListNone.Visible = this.checkedListBoxDocuTables.Items.Count > 0;
             this.CheckAll(true);
         }
@@ -504,7 +513,7 @@ namespace DiversityWorkbench.Forms
                 System.IO.File.WriteAllText(File, this.Compose(new HtmlWriter(this._ServerConnection.DatabaseName), this.HtmlOptions()));
                 this.webBrowserDocuHtml.Navigate(File);
             }
-            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception E) { this.ShowError(E); }
         }
 
         private void buttonDocuMediaWikiCreate_Click(object sender, EventArgs e)
@@ -537,7 +546,7 @@ namespace DiversityWorkbench.Forms
                     Underlined = this.checkBoxMediaWikiPKunderlined.Checked
                 }, O);
             }
-            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception E) { this.ShowError(E); }
         }
 
         private void buttonMediaWikiColor_Click(object sender, EventArgs e)
@@ -566,7 +575,7 @@ namespace DiversityWorkbench.Forms
             {
                 this.textBoxDocuWiki.Text = this.Compose(new JspWikiWriter { Prefix = this.textBoxDocuWikiCSSPrefix.Text }, this.HtmlOptions());
             }
-            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception E) { this.ShowError(E); }
         }
 
         private void buttonSMWikiCreateDocu_Click(object sender, EventArgs e)
@@ -597,7 +606,7 @@ namespace DiversityWorkbench.Forms
                     ? new XElement(N + "mediawiki", new XAttribute("version", "0.10"), Pages.Select(P => new XElement(N + "page", new XElement(N + "title", P[0]), new XElement(N + "revision", new XElement(N + "text", P[1]))))).ToString()
                     : string.Concat(Pages.Select(P => "Page: " + P[0] + "\r\n" + P[1] + "\r\n"));
             }
-            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception E) { this.ShowError(E); }
         }
 
         private void buttonCreateXML_Click(object sender, EventArgs e)
@@ -629,7 +638,7 @@ namespace DiversityWorkbench.Forms
                 Document.Save(File);
                 this.webBrowserXML.Navigate(File);
             }
-            catch (Exception E) { ExceptionHandling.WriteToErrorLogFile(E); MessageBox.Show(E.Message, "Documentation", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception E) { this.ShowError(E); }
         }
 
         #endregion
